@@ -5,9 +5,11 @@ using HarmonyLib;
 
 namespace ElbeTor.AAC_Honey_Badger;
 
+[BepInPlugin("ElbeTor.AAC_Honey_Badger", "AAC_Honey_Badger", "1.0.0")]
 public partial class AAC_Honey_BadgerPlugin : BaseUnityPlugin
 {
     public static string BasePath;
+    internal new static BepInEx.Logging.ManualLogSource Logger;
 
     /// <summary>
     /// Static constructor sets BasePath before Awake runs.
@@ -24,7 +26,7 @@ public partial class AAC_Honey_BadgerPlugin : BaseUnityPlugin
     }
     private void LoadAssets()
     {
-        Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "ElbeTor.AAC_Honey_Badger");
+        new Harmony("ElbeTor.AAC_Honey_Badger").PatchAll(Assembly.GetExecutingAssembly());
         // Resolves the bundle beside the plugin DLL, so the bundle file must ship in the same
         // folder as the assembly.
         Sodalite.Api.GameAPI.PreloadAllAssets(Path.Combine(BasePath, "pr_aac_honey_badger"));
